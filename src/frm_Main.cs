@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -19,6 +20,7 @@ namespace ImageFileRename
             InitializeComponent();
 
             mFileName = txt_FileName.Text;
+            mFileNameNoDate = txt_FileNameNoDate.Text;
             // Worker code touches the list items and shows message boxes from the background
             // thread. This switch turns off the cross-thread check that would otherwise throw.
             Control.CheckForIllegalCrossThreadCalls = false;
@@ -103,11 +105,9 @@ namespace ImageFileRename
                         }
                         else
                         {
-                            // Subtracting counts a year as 365 days, while adding uses AddYears.
-                            // Adding and then subtracting the same years can therefore miss by a
-                            // day across leap years.
-                            TimeSpan t = new TimeSpan(Int32.Parse(txt_Jahre.Text) * 365 + Int32.Parse(txt_Tage.Text), Int32.Parse(txt_Stunden.Text), Int32.Parse(txt_Minuten.Text), 0);
-                            d = d.Subtract(t);
+                            // The reverse of adding: days, hours and minutes first, then the years.
+                            TimeSpan t = new TimeSpan(Int32.Parse(txt_Tage.Text), Int32.Parse(txt_Stunden.Text), Int32.Parse(txt_Minuten.Text), 0);
+                            d = d.Subtract(t).AddYears(-Int32.Parse(txt_Jahre.Text));
                         }
                         item.Tag = d;
                     }
@@ -172,11 +172,11 @@ namespace ImageFileRename
         private void txt_Path_TextChanged(object sender, EventArgs e)
         {
             mSearchDirectory = txt_Path.Text;
-            // A trailing backslash is needed, because paths are built by plain concatenation and
-            // the prefix is cut off with Replace.
-            if (!mSearchDirectory.EndsWith("\\"))
+            // A trailing folder separator is needed, because paths are built by plain
+            // concatenation and the prefix is cut off with Replace.
+            if (!mSearchDirectory.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                mSearchDirectory += "\\";
+                mSearchDirectory += Path.DirectorySeparatorChar;
             }
             lsv_Files.Items.Clear();
         }
@@ -349,8 +349,8 @@ namespace ImageFileRename
                                 try
                                 {
                                     // Both paths are relative to mSearchDirectory, which always
-                                    // ends in a backslash. Items from subfolders keep their folder
-                                    // in item.Text.
+                                    // ends in a folder separator. Items from subfolders keep their
+                                    // folder in item.Text.
                                     File.Move(mSearchDirectory + item.Text, mSearchDirectory + newName);
                                     lock (this.lsv_Files)
                                     {
@@ -565,9 +565,9 @@ namespace ImageFileRename
         private bool CheckFileName(ListViewItem item)
         {
             string text = item.SubItems[0].Text;
-            if (!String.IsNullOrEmpty(item.SubItems[0].Name))
+            if (!String.IsNullOrEmpty(item.Name))
             {
-                text = text.Replace(item.SubItems[0].Name, "");
+                text = text.Replace(item.Name, "");
             }
             if (text.StartsWith(mFileNameNoDate.Replace(".jpg", "")))
             {
@@ -621,16 +621,22 @@ namespace ImageFileRename
             {
                 if (item.SubItems[1].Tag == null)
                 {
-                    string path = item.SubItems[0].Name;
+                    string path = item.Name;
                     string name = GetFileName(item.Tag);
                     string full = path + name;
-                    // Find with the key searches Name, and only sub-item 1 holds the full planned
-                    // name. So this finds every item planned for the same target, the current one
-                    // included.
-                    ListViewItem[] items = lsv_Files.Items.Find(full, true);
+                    // Only sub-item 1 holds the full planned name in its Name. So this collects
+                    // every item planned for the same target, the current one included.
+                    List<ListViewItem> items = new List<ListViewItem>();
+                    foreach (ListViewItem other in lsv_Files.Items)
+                    {
+                        if (String.Equals(other.SubItems[1].Name, full, StringComparison.InvariantCultureIgnoreCase))
+                        {
+                            items.Add(other);
+                        }
+                    }
 
                     name = name.Replace(".jpg", "");
-                    if (items.Length > 1)
+                    if (items.Count > 1)
                     {
                         int c = 0;
                         foreach (ListViewItem i in items)
@@ -668,7 +674,7 @@ namespace ImageFileRename
 
         private void SetSubItemName(ListViewItem item)
         {
-            string path = item.SubItems[0].Name;
+            string path = item.Name;
             string name = GetFileName(item.Tag);
             string full = path + name;
             if (item.SubItems.Count > 1)
@@ -688,8 +694,12 @@ namespace ImageFileRename
         {
             Bitmap result = new Bitmap(nWidth, nHeight, PixelFormat.Format24bppRgb);
             // Copying the DPI keeps the exported file's stated print size in step with the
-            // source's.
-            result.SetResolution(b.HorizontalResolution, b.VerticalResolution);
+            // source's. A source without DPI reads 0 under Mono, which SetResolution refuses,
+            // so the new bitmap keeps its default.
+            if (b.HorizontalResolution > 0 && b.VerticalResolution > 0)
+            {
+                result.SetResolution(b.HorizontalResolution, b.VerticalResolution);
+            }
             Graphics g = Graphics.FromImage(result);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.High;
             g.DrawImage(b, 0, 0, nWidth, nHeight);
@@ -748,7 +758,7 @@ namespace ImageFileRename
         {
             try
             {
-                System.Diagnostics.Process.Start(Application.StartupPath + @"\www.photo-tools.example.url");
+                System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "www.photo-tools.example.url"));
             }
             catch { }
         }
