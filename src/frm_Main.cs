@@ -228,9 +228,15 @@ namespace ImageFileRename
         {
             toolStripProgressBar1.Value = 100;
             toolStripStatusLabel1.Text = "Beendet.";
+            // A run that threw, e.g. on a malformed date tag, has no Result to read; its error is
+            // shown instead.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
             // Result is true only for date-read or rename runs. Only those change what the names
             // show.
-            if (e.Result is bool && (bool)e.Result)
+            else if (e.Result is bool && (bool)e.Result)
             {
                 RefreshFileNames();
             }
@@ -370,6 +376,7 @@ namespace ImageFileRename
                     }
                     else
                     {
+                        Bitmap b = null;
                         try
                         {
                             // Copy the File to its new place
@@ -387,7 +394,7 @@ namespace ImageFileRename
                             worker.ReportProgress((int)(100.0 / (float)itemCount * (float)i), "Exportieren... '" + item.Text);
 
                             // Check the size
-                            Bitmap b = new Bitmap(fromFile);
+                            b = new Bitmap(fromFile);
                             int size_x, size_y;
                             if (o.ResRel)
                             {
@@ -423,8 +430,10 @@ namespace ImageFileRename
                             if (size_x < b.Width && size_y < b.Height)
                             {
                                 writer.WriteLine("   Resize: " + item.Text + ", " + b.Width.ToString() + "x" + b.Height.ToString() + " to " + size_x.ToString() + "x" + size_y.ToString());
-                                Bitmap after = ResizeBitmap(b, size_x, size_y);
-                                after.Save(toFile, ici, eps);
+                                using (Bitmap after = ResizeBitmap(b, size_x, size_y))
+                                {
+                                    after.Save(toFile, ici, eps);
+                                }
                                 b.Dispose();
                             }
                             else
@@ -439,6 +448,15 @@ namespace ImageFileRename
                         {
                             writer.WriteLine(" - Error: " + ex.Message);
                             MessageBox.Show(ex.Message);
+                        }
+                        finally
+                        {
+                            // The source is released on the copy and error paths too, so the
+                            // file is not held open.
+                            if (b != null)
+                            {
+                                b.Dispose();
+                            }
                         }
                         // A false Result keeps RunWorkerCompleted from rebuilding the names after
                         // an export.

@@ -96,6 +96,16 @@ namespace ImageFileRename.Tests
                 Assert.Equal("Pic.jpg", planned["c.jpg"]);
                 Assert.Equal("20130102-030405.jpg", planned[Rel("sub/d.jpg")]);
             }
+
+            // A malformed date stops the run with a message, and the form is usable again.
+            string malformed = NewFolder();
+            Jpeg(malformed, "bad.jpg", 40, 30, "2012:07:04");
+            using (frm_Main form = NewForm())
+            {
+                Search(form, malformed, false, DialogResult.No);
+                Answering(() => { Click(form, "toolStripButton_ReadDate"); WaitForWorker(form); }, Answer(DialogResult.OK));
+                Assert.True(Get<ToolStrip>(form, "toolStrip1").Enabled);
+            }
         }
 
         [Fact]
