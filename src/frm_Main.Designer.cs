@@ -561,7 +561,7 @@ namespace ImageFileRename
             this.Text = "Dateien Umbenennen - http://www.photo-tools.example";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_Main_FormClosing);
             this.ResizeEnd += new System.EventHandler(this.frm_Main_ResizeEnd);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frm_Main_Load);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

@@ -26,7 +26,7 @@ namespace ImageFileRename
             Control.CheckForIllegalCrossThreadCalls = false;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frm_Main_Load(object sender, EventArgs e)
         {
             txt_Path.Text = Properties.Settings.Default.SelectedPath;
             txt_FileName.Text = Properties.Settings.Default.FileMask;
@@ -163,9 +163,9 @@ namespace ImageFileRename
             frm_WebExport dlg = new frm_WebExport(Path.Combine(txt_Path.Text, "Exported"));
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                Work o = new Work(dlg.Path, dlg.ResolutionHigh, dlg.ResolutionLow, dlg.ResolutionRelated, dlg.Quality);
+                Work work = new Work(dlg.Path, dlg.ResolutionHigh, dlg.ResolutionLow, dlg.ResolutionRelated, dlg.Quality);
                 DisableAll();
-                backgroundWorker.RunWorkerAsync(o);
+                backgroundWorker.RunWorkerAsync(work);
             }
         }
 
@@ -247,7 +247,7 @@ namespace ImageFileRename
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
-            Work o = (Work)e.Argument;
+            Work work = (Work)e.Argument;
 
             // Log File
             StreamWriter writer = null;
@@ -260,20 +260,20 @@ namespace ImageFileRename
             int itemCount = this.lsv_Files.Items.Count;
             // A non-zero ResHigh marks an export run. Only then are the encoder, the target folder
             // and the log writer set up, and the writer is used only on that path.
-            if (o.ResHigh != 0)
+            if (work.ResHigh != 0)
             {
                 // Parameter wegen Qualität des JPEGs setzen
                 eps = new EncoderParameters(1);
-                EncoderParameter ep = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)o.Quality);
+                EncoderParameter ep = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)work.Quality);
                 eps.Param[0] = ep;
                 ici = GetEncoderInfo("image/jpeg");
-                if (!Directory.Exists(o.Path))
+                if (!Directory.Exists(work.Path))
                 {
-                    Directory.CreateDirectory(o.Path);
+                    Directory.CreateDirectory(work.Path);
                 }
                 // The log is opened for append, so each export adds a Started/Finished block to
                 // the same file.
-                writer = new StreamWriter(Path.Combine(o.Path, "LogFile.txt"), true);
+                writer = new StreamWriter(Path.Combine(work.Path, "LogFile.txt"), true);
                 writer.WriteLine("Started " + DateTime.Now.ToString());
             }
 
@@ -282,21 +282,21 @@ namespace ImageFileRename
                 i++;
                 if (item.Checked)
                 {
-                    if (o.ResHigh == 0)
+                    if (work.ResHigh == 0)
                     {
-                        if (o.Rename == false)
+                        if (work.Rename == false)
                         {
                             // Read Date
                             string dateTag = "";
                             try
                             {
-                                using (Image i2 = Image.FromFile(mSearchDirectory + item.Text))
+                                using (Image image = Image.FromFile(mSearchDirectory + item.Text))
                                 {
                                     // Property 306 is read as raw bytes and decoded with the
                                     // system default encoding. Any failure to open the file or
                                     // find the property leaves dateTag empty, and the file is
                                     // skipped.
-                                    dateTag = System.Text.Encoding.Default.GetString(i2.GetPropertyItem(306).Value);
+                                    dateTag = System.Text.Encoding.Default.GetString(image.GetPropertyItem(306).Value);
                                 }
                             }
                             catch
@@ -323,11 +323,11 @@ namespace ImageFileRename
                                     int hour = int.Parse(dateTag.Substring(9, 2));
                                     int minute = int.Parse(dateTag.Substring(11, 2));
                                     int second = int.Parse(dateTag.Substring(13, 2));
-                                    DateTime d2 = new DateTime(year, month, day, hour, minute, second);
+                                    DateTime captureDate = new DateTime(year, month, day, hour, minute, second);
 
                                     lock (this.lsv_Files)
                                     {
-                                        item.Tag = d2;
+                                        item.Tag = captureDate;
                                         this.SetSubItemName(item);
                                     }
                                 }
@@ -381,7 +381,7 @@ namespace ImageFileRename
                         {
                             // Copy the File to its new place
                             string fromFile = mSearchDirectory + item.Text;
-                            string toFile = Path.Combine(o.Path, item.Text);
+                            string toFile = Path.Combine(work.Path, item.Text);
                             string toDir = Path.GetDirectoryName(toFile);
 
                             // Create folder if it doesn't exist
@@ -396,33 +396,33 @@ namespace ImageFileRename
                             // Check the size
                             b = new Bitmap(fromFile);
                             int size_x, size_y;
-                            if (o.ResRel)
+                            if (work.ResRel)
                             {
                                 if (b.Width > b.Height)
                                 {
-                                    size_x = o.ResHigh;
+                                    size_x = work.ResHigh;
                                     // Relative mode scales the longer side to ResHigh and keeps
                                     // the aspect ratio, e.g. 4000x3000 with ResHigh 1600 gives
                                     // 1600x1200.
-                                    size_y = (int)(((float)o.ResHigh / (float)b.Width) * b.Height);
+                                    size_y = (int)(((float)work.ResHigh / (float)b.Width) * b.Height);
                                 }
                                 else
                                 {
-                                    size_x = (int)(((float)o.ResHigh / (float)b.Height) * b.Width);
-                                    size_y = o.ResHigh;
+                                    size_x = (int)(((float)work.ResHigh / (float)b.Height) * b.Width);
+                                    size_y = work.ResHigh;
                                 }
                             }
                             else
                             {
                                 if (b.Width > b.Height)
                                 {
-                                    size_x = o.ResHigh;
-                                    size_y = o.ResLow;
+                                    size_x = work.ResHigh;
+                                    size_y = work.ResLow;
                                 }
                                 else
                                 {
-                                    size_x = o.ResLow;
-                                    size_y = o.ResHigh;
+                                    size_x = work.ResLow;
+                                    size_y = work.ResHigh;
                                 }
                             }
                             // The image is only shrunk when both sides get smaller. Otherwise the
@@ -469,7 +469,7 @@ namespace ImageFileRename
                 }
             }
 
-            if (o.ResHigh != 0)
+            if (work.ResHigh != 0)
             {
                 writer.WriteLine("Finished " + DateTime.Now.ToString());
                 writer.WriteLine(" ");
