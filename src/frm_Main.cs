@@ -264,8 +264,7 @@ namespace ImageFileRename
             {
                 // Parameter wegen Qualität des JPEGs setzen
                 eps = new EncoderParameters(1);
-                EncoderParameter ep = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)work.Quality);
-                eps.Param[0] = ep;
+                eps.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)work.Quality);
                 ici = GetEncoderInfo("image/jpeg");
                 if (!Directory.Exists(work.Path))
                 {
@@ -334,7 +333,7 @@ namespace ImageFileRename
                             }
                             // Progress is a share of all items, counting unchecked ones, e.g. item
                             // 3 of 12 gives (int)(100/12*3) = 25.
-                            worker.ReportProgress((int)(100.0 / (float)itemCount * (float)i), "Datum auslesen... '" + item.Text + "' gelesen.");
+                            worker.ReportProgress((int)(100.0 / itemCount * i), "Datum auslesen... '" + item.Text + "' gelesen.");
                             e.Result = true;
                         }
                         else
@@ -369,7 +368,7 @@ namespace ImageFileRename
                                 {
                                     MessageBox.Show(ex.Message);
                                 }
-                                worker.ReportProgress((int)(100.0 / (float)itemCount * (float)i), "Dateien umbenennen... '" + item.Text + "' umbenannt.");
+                                worker.ReportProgress((int)(100.0 / itemCount * i), "Dateien umbenennen... '" + item.Text + "' umbenannt.");
                             }
                             e.Result = true;
                         }
@@ -391,7 +390,7 @@ namespace ImageFileRename
                             }
 
                             // Info
-                            worker.ReportProgress((int)(100.0 / (float)itemCount * (float)i), "Exportieren... '" + item.Text);
+                            worker.ReportProgress((int)(100.0 / itemCount * i), "Exportieren... '" + item.Text);
 
                             // Check the size
                             b = new Bitmap(fromFile);
@@ -404,11 +403,11 @@ namespace ImageFileRename
                                     // Relative mode scales the longer side to ResHigh and keeps
                                     // the aspect ratio, e.g. 4000x3000 with ResHigh 1600 gives
                                     // 1600x1200.
-                                    size_y = (int)(((float)work.ResHigh / (float)b.Width) * b.Height);
+                                    size_y = (int)(((float)work.ResHigh / b.Width) * b.Height);
                                 }
                                 else
                                 {
-                                    size_x = (int)(((float)work.ResHigh / (float)b.Height) * b.Width);
+                                    size_x = (int)(((float)work.ResHigh / b.Height) * b.Width);
                                     size_y = work.ResHigh;
                                 }
                             }
@@ -465,7 +464,7 @@ namespace ImageFileRename
                 }
                 else
                 {
-                    worker.ReportProgress((int)(100.0 / (float)itemCount * (float)i), "Überspringen... '" + item.Text);
+                    worker.ReportProgress((int)(100.0 / itemCount * i), "Überspringen... '" + item.Text);
                 }
             }
 
